@@ -578,18 +578,16 @@ namespace IxraTra {
         public virtual extern void GetFifo_Packed_Long_SA([System.Runtime.InteropServices.InAttribute()] int FifoNo, ref System.Array Data, [System.Runtime.InteropServices.InAttribute()] int Count);
         
         /// <summary>
-        /// Incapsulazione del metodo get_FPar_ della classe COM.
+        /// Incapsulazione della proprietà FPar_ della classe COM.
         /// </summary>
-        [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.InteropServices.DispIdAttribute(105)]
-        public virtual extern float get_FPar_([System.Runtime.InteropServices.InAttribute()] int Index);
-        
-        /// <summary>
-        /// Incapsulazione del metodo put_FPar_ della classe COM.
-        /// </summary>
-        [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.DispIdAttribute(105)]
-        public virtual extern void set_FPar_([System.Runtime.InteropServices.InAttribute()] int Index, [System.Runtime.InteropServices.InAttribute()] float pVal);
+        [System.Runtime.CompilerServices.IndexerNameAttribute("FPar_")]
+        public virtual extern float this[[System.Runtime.InteropServices.InAttribute()] int Index] {
+            [System.Runtime.InteropServices.DispIdAttribute(105)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(105)]
+            set;
+        }
         
         /// <summary>
         /// Incapsulazione del metodo Get_Dev_ID della classe COM.
@@ -615,5 +613,10 @@ namespace IxraTra {
         [System.Runtime.InteropServices.DispIdAttribute(110)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         public virtual extern void GetData_UPacked_Long([System.Runtime.InteropServices.InAttribute()] int DataNo, [System.Runtime.InteropServices.OutAttribute()] out int Data, [System.Runtime.InteropServices.InAttribute()] int Startindex, [System.Runtime.InteropServices.InAttribute()] int Count);
+        
+        /// <summary>
+        /// Incapsulazione dell'evento ErrorOccur della classe COM.
+        /// </summary>
+        public virtual extern event _ICADwinEvents_ErrorOccurEventHandler ErrorOccur;
     }
 }
