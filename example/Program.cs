@@ -19,6 +19,18 @@ class Program
         adwin[2] = 1.5f;
         Console.WriteLine("Par_1 = " + adwin.Get_Par(1) + ", FPar_2 = " + adwin.Get_FPar(2));
 
+        int[] data = { 10, 20, 30, 40 };
+        adwin.SetData_Long(1, ref data[0], 1, 4);
+        int[] part = new int[2];
+        adwin.GetData_Long(1, out part[0], 2, 2);
+        Console.WriteLine("DATA_1[2..3] = " + string.Join(", ", part));
+
+        float[] samples = { 0.5f, 1.5f, 2.5f };
+        adwin.SetFifo_Float(1, ref samples[0], 3);
+        float[] taken = new float[3];
+        adwin.GetFifo_Float(1, out taken[0], 3);
+        Console.WriteLine("FIFO 1: " + string.Join(", ", taken));
+
         try
         {
             adwin.Get_Par(0);

@@ -34,9 +34,13 @@ static const GUID IID_IDispatch = {0x00020400, 0, 0, {0xC0, 0, 0, 0, 0, 0, 0, 0x
 #define PROCESSES 10
 #define PARS 80
 #define DEFAULT_DELAY 1000
+#define ARRAYS 200 /* data arrays and FIFOs alike */
+#define FIFO_SIZE 1000
+#define VALUE_SIZE 4 /* bytes of device memory a value takes */
 
 enum { ERR_NOT_BOOTED = 1, ERR_FILE, ERR_BOOT_FILE, ERR_PROCESS_NO, ERR_PROCESS_FILE, ERR_NOT_LOADED,
-       ERR_RUNNING, ERR_INDEX, ERR_VALUE, ERR_UNKNOWN };
+       ERR_RUNNING, ERR_INDEX, ERR_VALUE, ERR_DATA_NO, ERR_START, ERR_PAST_END, ERR_FIFO_NO, ERR_FIFO_EMPTY,
+       ERR_FIFO_FULL, ERR_COUNT, ERR_MEMORY, ERR_UNKNOWN };
 static const char16_t *const texts[][2] = {
     {u"No error", u"Kein Fehler"},
     {u"The device is not booted", u"Das Gerät ist nicht gebootet"},
@@ -48,6 +52,14 @@ static const char16_t *const texts[][2] = {
     {u"The process is running", u"Der Prozess läuft"},
     {u"Index outside 1-80", u"Index außerhalb von 1-80"},
     {u"Value out of range", u"Wert außerhalb des Bereichs"},
+    {u"Data array number outside 1-200", u"Datenfeldnummer außerhalb von 1-200"},
+    {u"Start index below 1", u"Startindex kleiner als 1"},
+    {u"Read past the end of the data array", u"Lesen über das Ende des Datenfelds hinaus"},
+    {u"FIFO number outside 1-200", u"FIFO-Nummer außerhalb von 1-200"},
+    {u"The FIFO holds fewer values than asked for", u"Der FIFO enthält weniger Werte als verlangt"},
+    {u"The FIFO has too little room for these values", u"Der FIFO hat zu wenig Platz für diese Werte"},
+    {u"Count must be 1 for a Variant", u"Count muss bei Variant 1 sein"},
+    {u"Not enough memory on the device", u"Nicht genug Speicher im Gerät"},
     {u"Unknown error code", u"Unbekannter Fehlercode"},
 };
 
@@ -57,7 +69,14 @@ static struct {
     int loaded[PROCESSES + 1], running[PROCESSES + 1], delay[PROCESSES + 1];
     int32_t par[PARS + 1];
     float fpar[PARS + 1];
+    double *data[ARRAYS + 1];
+    int length[ARRAYS + 1];
+    struct fifo { double v[FIFO_SIZE]; int head, count; } fifo[ARRAYS + 1];
 } dev;
+
+/* Mono's VARIANT: one scalar after the type and three reserved shorts. */
+enum { VT_I2 = 2, VT_I4 = 3, VT_R4 = 4, VT_R8 = 5, VT_BSTR = 8 };
+typedef struct { uint16_t vt, reserved[3]; union { int16_t i2; int32_t i4; float r4; double r8; char16_t *bstr; void *record[2]; }; } VARIANT;
 
 /* A BSTR as Mono frees it: malloc'd, its length in bytes in the 4 bytes before it. */
 static BSTR bstr(const char16_t *s, int n) {
@@ -96,6 +115,7 @@ static HRESULT notimpl(void) { return E_NOTIMPL; }
 /* System */
 static HRESULT Boot(Obj *o, BSTR file) {
     char path[4096];
+    for (int i = 1; i <= ARRAYS; i++) free(dev.data[i]);
     memset(&dev, 0, sizeof dev); /* a failed Boot leaves the device unbooted */
     if (access(utf8(file, path, sizeof path), R_OK)) return FAIL(ERR_FILE);
     const char *name = base_name(path);
@@ -119,7 +139,14 @@ static HRESULT Workload(Obj *o, int32_t priority, int32_t *r) {
     return S_OK;
 }
 
-static HRESULT Free_Mem(Obj *o, int32_t spec, int32_t *r) { NEED_BOOT; *r = MEM_SIZE; return S_OK; }
+/* Values held by the data arrays and FIFOs. */
+static int64_t used(void) {
+    int64_t n = 0;
+    for (int i = 1; i <= ARRAYS; i++) n += dev.length[i] + dev.fifo[i].count;
+    return n;
+}
+
+static HRESULT Free_Mem(Obj *o, int32_t spec, int32_t *r) { NEED_BOOT; *r = MEM_SIZE - used() * VALUE_SIZE; return S_OK; }
 
 static HRESULT Dll_Version(Obj *o, int32_t *r) { *r = 100; return S_OK; }
 
@@ -220,6 +247,230 @@ static HRESULT Get_FPar_All(Obj *o, float *a) { return Get_FPar_Block(o, a, 1, P
 
 static HRESULT Get_FPar_All_Double(Obj *o, double *a) { return Get_FPar_Block_Double(o, a, 1, PARS); }
 
+/* Data arrays: DATA no holds length values, indexes from 1. */
+static HRESULT data_read(int no, int start, int count, double **values) {
+    NEED_BOOT;
+    RANGE(no, 1, ARRAYS, ERR_DATA_NO);
+    if (start < 1) return FAIL(ERR_START);
+    if (count > 0 && start - 1 + (int64_t)count > dev.length[no]) return FAIL(ERR_PAST_END);
+    *values = dev.data[no] + start - 1;
+    return S_OK;
+}
+
+/* As data_read, but grows the array to the highest index written. */
+static HRESULT data_write(int no, int start, int count, double **values) {
+    NEED_BOOT;
+    RANGE(no, 1, ARRAYS, ERR_DATA_NO);
+    if (start < 1) return FAIL(ERR_START);
+    int64_t end = start - 1 + (int64_t)(count > 0 ? count : 0);
+    if (end > dev.length[no]) {
+        if ((used() + end - dev.length[no]) * VALUE_SIZE > MEM_SIZE) return FAIL(ERR_MEMORY);
+        dev.data[no] = realloc(dev.data[no], end * sizeof(double));
+        memset(dev.data[no] + dev.length[no], 0, (end - dev.length[no]) * sizeof(double));
+        dev.length[no] = end;
+    }
+    *values = dev.data[no] + start - 1;
+    return S_OK;
+}
+
+#define GET_DATA(name, T, convert) \
+    static HRESULT name(Obj *o, int32_t no, T *a, int32_t start, int32_t count) { \
+        double *v; \
+        HRESULT hr = data_read(no, start, count, &v); \
+        for (int i = 0; !hr && i < count; i++) a[i] = convert(v[i]); \
+        return hr; \
+    }
+#define SET_DATA(name, T) \
+    static HRESULT name(Obj *o, int32_t no, const T *a, int32_t start, int32_t count) { \
+        double *v; \
+        HRESULT hr = data_write(no, start, count, &v); \
+        for (int i = 0; !hr && i < count; i++) v[i] = a[i]; \
+        return hr; \
+    }
+#define AS_INT(v) (int64_t)(v)
+#define AS_IS(v) (v)
+
+GET_DATA(GetData_Long, int32_t, AS_INT)
+GET_DATA(GetData_Float, float, AS_IS)
+GET_DATA(GetData_Double, double, AS_IS)
+GET_DATA(GetData_Packed_Short, int16_t, AS_INT)
+GET_DATA(GetData_Packed_Long, int32_t, AS_INT)
+GET_DATA(GetData_Packed_Float, float, AS_IS)
+GET_DATA(GetData_Packed_Double, double, AS_IS)
+GET_DATA(GetData_UPacked_Long, int32_t, AS_INT)
+SET_DATA(SetData_Long, int32_t)
+SET_DATA(SetData_Float, float)
+SET_DATA(SetData_Double, double)
+
+static HRESULT Data_Length(Obj *o, int32_t no, int32_t *r) {
+    NEED_BOOT;
+    RANGE(no, 1, ARRAYS, ERR_DATA_NO);
+    *r = dev.length[no];
+    return S_OK;
+}
+
+static HRESULT Data2File(Obj *o, BSTR file, int32_t no, int32_t start, int32_t count, int32_t mode) {
+    char path[4096], text[32];
+    double *v;
+    HRESULT hr = data_read(no, start, count, &v);
+    if (hr) return hr;
+    RANGE(mode, 0, 1, ERR_VALUE);
+    FILE *f = fopen(utf8(file, path, sizeof path), mode ? "a" : "w");
+    if (!f) return FAIL(ERR_FILE);
+    for (int i = 0; i < count; i++) {
+        snprintf(text, sizeof text, "%.15g", v[i]);
+        if (strtod(text, NULL) != v[i]) snprintf(text, sizeof text, "%.17g", v[i]);
+        fprintf(f, "%s\n", text);
+    }
+    fclose(f);
+    return S_OK;
+}
+
+static HRESULT from_variant(const VARIANT *var, double *d) {
+    switch (var->vt) {
+    case VT_I2: *d = var->i2; return S_OK;
+    case VT_I4: *d = var->i4; return S_OK;
+    case VT_R4: *d = var->r4; return S_OK;
+    case VT_R8: *d = var->r8; return S_OK;
+    default: return FAIL(ERR_VALUE);
+    }
+}
+
+static void to_variant(VARIANT *var, double d) {
+    if (var->vt == VT_BSTR && var->bstr) free((uint32_t *)var->bstr - 1);
+    var->vt = VT_R8;
+    var->r8 = d;
+}
+
+static HRESULT SetData_Variant(Obj *o, int32_t no, VARIANT *var, int32_t start, int32_t count) {
+    double d, *v;
+    if (count != 1) return FAIL(ERR_COUNT);
+    HRESULT hr = from_variant(var, &d);
+    if (!hr) hr = data_write(no, start, 1, &v);
+    if (!hr) *v = d;
+    return hr;
+}
+
+static HRESULT GetData_Variant(Obj *o, int32_t no, VARIANT *var, int32_t start, int32_t count) {
+    double *v;
+    if (count != 1) return FAIL(ERR_COUNT);
+    HRESULT hr = data_read(no, start, 1, &v);
+    if (!hr) to_variant(var, *v);
+    return hr;
+}
+
+/* Strings: the characters in DATA no from index 1, ended by a 0. */
+static HRESULT String_Length(Obj *o, int32_t no, int32_t *r) {
+    NEED_BOOT;
+    RANGE(no, 1, ARRAYS, ERR_DATA_NO);
+    for (*r = 0; *r < dev.length[no] && dev.data[no][*r]; ++*r) {}
+    return S_OK;
+}
+
+static HRESULT SetData_String(Obj *o, int32_t no, BSTR s) {
+    int n = bstr_len(s);
+    double *v;
+    HRESULT hr = data_write(no, 1, n + 1, &v);
+    if (hr) return hr;
+    for (int i = 0; i < n; i++) v[i] = s[i];
+    v[n] = 0;
+    return S_OK;
+}
+
+static HRESULT GetData_String(Obj *o, int32_t no, BSTR *s, int32_t max, int32_t *r) {
+    HRESULT hr = String_Length(o, no, r);
+    if (hr) return hr;
+    if (*r > max) *r = max > 0 ? max : 0;
+    char16_t *text = malloc(2 * *r + 2);
+    for (int i = 0; i < *r; i++) text[i] = dev.data[no][i];
+    *s = bstr(text, *r);
+    free(text);
+    return S_OK;
+}
+
+/* FIFOs: FIFO_SIZE places each, taken oldest first. */
+static HRESULT fifo_of(int no, int take, int put, struct fifo **f) {
+    NEED_BOOT;
+    RANGE(no, 1, ARRAYS, ERR_FIFO_NO);
+    *f = &dev.fifo[no];
+    if (take > (*f)->count) return FAIL(ERR_FIFO_EMPTY);
+    if (put > FIFO_SIZE - (*f)->count) return FAIL(ERR_FIFO_FULL);
+    if (put > 0 && (used() + put) * VALUE_SIZE > MEM_SIZE) return FAIL(ERR_MEMORY);
+    return S_OK;
+}
+
+static double pop(struct fifo *f) {
+    double d = f->v[f->head];
+    f->head = (f->head + 1) % FIFO_SIZE;
+    f->count--;
+    return d;
+}
+
+static void push(struct fifo *f, double d) { f->v[(f->head + f->count++) % FIFO_SIZE] = d; }
+
+#define GET_FIFO(name, T, convert) \
+    static HRESULT name(Obj *o, int32_t no, T *a, int32_t count) { \
+        struct fifo *f; \
+        HRESULT hr = fifo_of(no, count, 0, &f); \
+        for (int i = 0; !hr && i < count; i++) a[i] = convert(pop(f)); \
+        return hr; \
+    }
+#define SET_FIFO(name, T) \
+    static HRESULT name(Obj *o, int32_t no, const T *a, int32_t count) { \
+        struct fifo *f; \
+        HRESULT hr = fifo_of(no, 0, count, &f); \
+        for (int i = 0; !hr && i < count; i++) push(f, a[i]); \
+        return hr; \
+    }
+
+GET_FIFO(GetFifo_Long, int32_t, AS_INT)
+GET_FIFO(GetFifo_Float, float, AS_IS)
+GET_FIFO(GetFifo_Double, double, AS_IS)
+GET_FIFO(GetFifo_Packed_Short, int16_t, AS_INT)
+GET_FIFO(GetFifo_Packed_Long, int32_t, AS_INT)
+SET_FIFO(SetFifo_Long, int32_t)
+SET_FIFO(SetFifo_Float, float)
+SET_FIFO(SetFifo_Double, double)
+
+static HRESULT Fifo_Full(Obj *o, int32_t no, int32_t *r) {
+    struct fifo *f;
+    HRESULT hr = fifo_of(no, 0, 0, &f);
+    if (!hr) *r = f->count;
+    return hr;
+}
+
+static HRESULT Fifo_Empty(Obj *o, int32_t no, int32_t *r) {
+    struct fifo *f;
+    HRESULT hr = fifo_of(no, 0, 0, &f);
+    if (!hr) *r = FIFO_SIZE - f->count;
+    return hr;
+}
+
+static HRESULT Fifo_Clear(Obj *o, int32_t no) {
+    struct fifo *f;
+    HRESULT hr = fifo_of(no, 0, 0, &f);
+    if (!hr) f->head = f->count = 0;
+    return hr;
+}
+
+static HRESULT SetFifo_Variant(Obj *o, int32_t no, VARIANT *var, int32_t count) {
+    struct fifo *f;
+    double d;
+    if (count != 1) return FAIL(ERR_COUNT);
+    HRESULT hr = from_variant(var, &d);
+    if (!hr) hr = fifo_of(no, 0, 1, &f);
+    if (!hr) push(f, d);
+    return hr;
+}
+
+static HRESULT GetFifo_Variant(Obj *o, int32_t no, VARIANT *var, int32_t count) {
+    struct fifo *f;
+    if (count != 1) return FAIL(ERR_COUNT);
+    HRESULT hr = fifo_of(no, 1, 0, &f);
+    if (!hr) to_variant(var, pop(f));
+    return hr;
+}
+
 /* Error texts */
 static HRESULT Set_Language(Obj *o, int32_t l) { RANGE(l, 0, 1, ERR_VALUE); language = l; return S_OK; }
 
@@ -255,29 +506,28 @@ static uint32_t Release(Obj *o) {
 static void *vtbl[] = {
     QueryInterface, AddRef, Release, NI, NI, NI, NI, /* IUnknown, IDispatch */
     NI, NI, NI, NI, NI, NI, /* GetData_Long_SA .. GetFifo_Float_SA */
-    NI /* Fifo_Full */, NI, NI, /* SetFifo_Long_SA, SetFifo_Float_SA */
+    Fifo_Full, NI, NI, /* SetFifo_Long_SA, SetFifo_Float_SA */
     Boot, Load_Process, Start_Process, Stop_Process, NI /* Net_Connect */, NI /* Net_Disconnect */,
     Test_Version, Processor_Type, Workload, Free_Mem, NI /* ADC */, NI /* DAC */,
-    NI /* Data_Length */, NI /* Fifo_Empty */, NI /* Fifo_Clear */,
+    Data_Length, Fifo_Empty, Fifo_Clear,
     NI, NI, NI, NI, /* Get_FPar_Block_SA, Get_Par_Block_SA, Get_FPar_All_SA, Get_Par_All_SA */
     Clear_Process, Dll_Version, ActiveX_Version, Activate_PC, Process_Status,
     Get_Par, Set_Par, Get_FPar, Set_FPar,
     NI, NI, NI, NI, NI, NI, /* GetData_Double_SA .. Get_FPar_All_Double_SA */
-    NI /* String_Length */, NI /* SetData_String */, NI /* GetData_String */,
-    NI /* GetData_Long */, NI /* GetData_Variant */, NI /* SetData_Long */, NI /* GetData_Float */,
-    NI /* SetData_Float */, NI /* Data2File */,
-    NI /* GetFifo_Long */, NI /* GetFifo_Float */, NI /* SetFifo_Long */, NI /* SetFifo_Float */,
+    String_Length, SetData_String, GetData_String,
+    GetData_Long, GetData_Variant, SetData_Long, GetData_Float, SetData_Float, Data2File,
+    GetFifo_Long, GetFifo_Float, SetFifo_Long, SetFifo_Float,
     Get_Par_Block, Get_FPar_Block, Get_FPar_All, Get_Par_All, Get_FPar_All_Double, Get_FPar_Block_Double,
-    NI /* GetData_Double */, NI /* SetData_Double */, NI /* GetFifo_Double */, NI /* SetFifo_Double */,
+    GetData_Double, SetData_Double, GetFifo_Double, SetFifo_Double,
     Set_Globaldelay, Get_Globaldelay, Set_Language, Get_Last_Error_Text,
-    NI /* GetData_Packed_Short */, NI /* GetData_Packed_Long */, NI /* GetData_Packed_Float */, NI /* GetData_Packed_Double */,
+    GetData_Packed_Short, GetData_Packed_Long, GetData_Packed_Float, GetData_Packed_Double,
     NI, NI, NI, NI, /* GetData_Packed_Double_SA .. GetData_Packed_Float_SA */
     NI /* Get_Known_DeviceNo */, NI /* Get_Known_USB_SerialNo */, NI, NI, /* their _SA forms */
     NI /* AlreVia_Debug_Mode_On */, NI /* AlreVia_Debug_Mode_Off */,
-    NI /* SetData_Variant */, NI /* GetFifo_Variant */, NI /* SetFifo_Variant */,
-    NI /* GetFifo_Packed_Short */, NI /* GetFifo_Packed_Long */, NI, NI, /* their _SA forms */
+    SetData_Variant, GetFifo_Variant, SetFifo_Variant,
+    GetFifo_Packed_Short, GetFifo_Packed_Long, NI, NI, /* their _SA forms */
     get_FPar_, put_FPar_, Get_Dev_ID, Set_Processdelay, Get_Processdelay,
-    NI /* GetData_UPacked_Long */,
+    GetData_UPacked_Long,
 };
 
 HRESULT CoCreateInstance(const GUID *clsid, void *outer, uint32_t context, const GUID *iid, void **out) {

@@ -144,4 +144,146 @@ public class DeviceTests : IDisposable
         var block = new int[2];
         Assert.Equal("Index outside 1-80", ErrorOf(() => adwin.Get_Par_Block(out block[0], 80, 2)));
     }
+
+    [Fact]
+    public void DataArrays()
+    {
+        int free = adwin.Free_Mem(0);
+        int[] longs = { 1, -2, 70000 };
+        adwin.SetData_Long(1, ref longs[0], 1, 3);
+        float[] floats = { 0.5f };
+        adwin.SetData_Float(2, ref floats[0], 4, 1);
+        double[] doubles = { 0.1 };
+        adwin.SetData_Double(3, ref doubles[0], 1, 1);
+        Assert.Equal(3, adwin.Data_Length(1));
+        Assert.Equal(4, adwin.Data_Length(2));
+        Assert.True(adwin.Free_Mem(0) < free);
+
+        var l = new int[2];
+        adwin.GetData_Long(1, out l[0], 2, 2);
+        Assert.Equal(new[] { -2, 70000 }, l);
+        var f = new float[2];
+        adwin.GetData_Float(2, out f[0], 3, 2);
+        Assert.Equal(new[] { 0f, 0.5f }, f);
+        var d = new double[1];
+        adwin.GetData_Double(3, out d[0], 1, 1);
+        Assert.Equal(0.1, d[0]);
+
+        var s = new short[2];
+        adwin.GetData_Packed_Short(1, out s[0], 1, 2);
+        adwin.GetData_Packed_Long(1, out l[0], 1, 2);
+        Assert.Equal(new short[] { 1, -2 }, s);
+        Assert.Equal(new[] { 1, -2 }, l);
+        adwin.GetData_UPacked_Long(1, out l[0], 2, 2);
+        Assert.Equal(new[] { -2, 70000 }, l);
+        adwin.GetData_Packed_Float(2, out f[0], 4, 1);
+        adwin.GetData_Packed_Double(3, out d[0], 1, 1);
+        Assert.Equal(0.5f, f[0]);
+        Assert.Equal(0.1, d[0]);
+
+        object value = 7;
+        adwin.SetData_Variant(4, ref value, 2, 1);
+        object read = null;
+        adwin.GetData_Variant(4, ref read, 2, 1);
+        Assert.Equal(7.0, read);
+
+        string file = FileIn("data.txt");
+        adwin.Data2File(file, 1, 1, 2, 0);
+        adwin.Data2File(file, 3, 1, 1, 1);
+        Assert.Equal(new[] { "1", "-2", "0.1" }, File.ReadAllLines(file));
+        adwin.Data2File(file, 1, 3, 1, 0);
+        Assert.Equal(new[] { "70000" }, File.ReadAllLines(file));
+
+        adwin.Boot(FileIn("ADwin11.btl"));
+        Assert.Equal(0, adwin.Data_Length(1));
+        Assert.Equal(free, adwin.Free_Mem(0));
+    }
+
+    [Fact]
+    public void Strings()
+    {
+        adwin.SetData_String(5, "Hällo");
+        Assert.Equal(5, adwin.String_Length(5));
+        Assert.Equal(3, adwin.GetData_String(5, out string part, 3));
+        Assert.Equal("Häl", part);
+        Assert.Equal(5, adwin.GetData_String(5, out string whole, 100));
+        Assert.Equal("Hällo", whole);
+        adwin.SetData_String(5, "Hi");
+        Assert.Equal(2, adwin.String_Length(5));
+    }
+
+    [Fact]
+    public void Fifos()
+    {
+        int[] longs = { 1, 2, 3 };
+        adwin.SetFifo_Long(1, ref longs[0], 3);
+        Assert.Equal(3, adwin.Fifo_Full(1));
+        int room = adwin.Fifo_Empty(1);
+        var l = new int[2];
+        adwin.GetFifo_Long(1, out l[0], 2);
+        Assert.Equal(new[] { 1, 2 }, l);
+        Assert.Equal(room + 2, adwin.Fifo_Empty(1));
+        adwin.Fifo_Clear(1);
+        Assert.Equal(0, adwin.Fifo_Full(1));
+
+        float[] floats = { 1.5f, -40000f, 7f };
+        adwin.SetFifo_Float(2, ref floats[0], 3);
+        double[] doubles = { 0.25 };
+        adwin.SetFifo_Double(2, ref doubles[0], 1);
+        object value = 9;
+        adwin.SetFifo_Variant(2, ref value, 1);
+        var f = new float[1];
+        adwin.GetFifo_Float(2, out f[0], 1);
+        var s = new short[1];
+        adwin.GetFifo_Packed_Short(2, out s[0], 1);
+        adwin.GetFifo_Packed_Long(2, out l[0], 1);
+        var d = new double[1];
+        adwin.GetFifo_Double(2, out d[0], 1);
+        object read = null;
+        adwin.GetFifo_Variant(2, ref read, 1);
+        Assert.Equal(1.5f, f[0]);
+        Assert.Equal(unchecked((short)-40000), s[0]);
+        Assert.Equal(7, l[0]);
+        Assert.Equal(0.25, d[0]);
+        Assert.Equal(9.0, read);
+        Assert.Equal(0, adwin.Fifo_Full(2));
+    }
+
+    [Fact]
+    public void DataArrayErrors()
+    {
+        int[] values = { 1, 2 };
+        adwin.SetData_Long(1, ref values[0], 1, 2);
+        var l = new int[3];
+        Assert.Equal("Data array number outside 1-200", ErrorOf(() => adwin.SetData_Long(0, ref values[0], 1, 1)));
+        Assert.Equal("Data array number outside 1-200", ErrorOf(() => adwin.Data_Length(201)));
+        Assert.Equal("Read past the end of the data array", ErrorOf(() => adwin.GetData_Long(1, out l[0], 1, 3)));
+        Assert.Equal("Read past the end of the data array", ErrorOf(() => adwin.GetData_Long(2, out l[0], 1, 1)));
+        Assert.Equal("Start index below 1", ErrorOf(() => adwin.GetData_Long(1, out l[0], 0, 1)));
+        Assert.Equal("Start index below 1", ErrorOf(() => adwin.SetData_Long(1, ref values[0], 0, 1)));
+        Assert.Equal("Value out of range", ErrorOf(() => adwin.Data2File(FileIn("d.txt"), 1, 1, 1, 2)));
+        Assert.Equal("File not found or cannot be opened", ErrorOf(() => adwin.Data2File(FileIn("no/d.txt"), 1, 1, 1, 0)));
+        Assert.Equal("Not enough memory on the device", ErrorOf(() => adwin.SetData_Long(1, ref values[0], int.MaxValue, 1)));
+        object value = 1;
+        Assert.Equal("Count must be 1 for a Variant", ErrorOf(() => adwin.SetData_Variant(1, ref value, 1, 2)));
+        Assert.Equal("Count must be 1 for a Variant", ErrorOf(() => adwin.GetData_Variant(1, ref value, 1, 2)));
+        object text = "1";
+        Assert.Equal("Value out of range", ErrorOf(() => adwin.SetData_Variant(1, ref text, 1, 1)));
+    }
+
+    [Fact]
+    public void FifoErrors()
+    {
+        var values = new int[1001];
+        Assert.Equal("FIFO number outside 1-200", ErrorOf(() => adwin.SetFifo_Long(201, ref values[0], 1)));
+        Assert.Equal("FIFO number outside 1-200", ErrorOf(() => adwin.Fifo_Full(0)));
+        adwin.SetFifo_Long(1, ref values[0], 2);
+        Assert.Equal("The FIFO holds fewer values than asked for", ErrorOf(() => adwin.GetFifo_Long(1, out values[0], 3)));
+        Assert.Equal(2, adwin.Fifo_Full(1));
+        Assert.Equal("The FIFO has too little room for these values", ErrorOf(() => adwin.SetFifo_Long(1, ref values[0], adwin.Fifo_Empty(1) + 1)));
+        Assert.Equal(2, adwin.Fifo_Full(1));
+        object value = 1;
+        Assert.Equal("Count must be 1 for a Variant", ErrorOf(() => adwin.SetFifo_Variant(1, ref value, 0)));
+        Assert.Equal("Count must be 1 for a Variant", ErrorOf(() => adwin.GetFifo_Variant(1, ref value, 2)));
+    }
 }
