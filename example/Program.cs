@@ -31,6 +31,9 @@ class Program
         adwin.GetFifo_Float(1, out taken[0], 3);
         Console.WriteLine("FIFO 1: " + string.Join(", ", taken));
 
+        adwin.DAC(1, 49152);
+        Console.WriteLine("ADC(1) after DAC(1, 49152): " + adwin.ADC(1));
+
         try
         {
             adwin.Get_Par(0);

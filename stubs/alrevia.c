@@ -3,6 +3,7 @@
  * CoCreateInstance that Mono calls for `new AlreViaClass()`, and answers ICADwin's vtable
  * from one simulated device that lives in this process and is shared by all objects. */
 #include <ctype.h>
+#include <stdarg.h>
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
@@ -30,6 +31,7 @@ static const GUID IID_IDispatch = {0x00020400, 0, 0, {0xC0, 0, 0, 0, 0, 0, 0, 0x
 
 /* The simulated device's own configuration. */
 #define DEVICE_NO 336
+#define SERIAL_NO 2024017
 #define MEM_SIZE (64 * 1024 * 1024)
 #define PROCESSES 10
 #define PARS 80
@@ -37,10 +39,11 @@ static const GUID IID_IDispatch = {0x00020400, 0, 0, {0xC0, 0, 0, 0, 0, 0, 0, 0x
 #define ARRAYS 200 /* data arrays and FIFOs alike */
 #define FIFO_SIZE 1000
 #define VALUE_SIZE 4 /* bytes of device memory a value takes */
+#define CHANNELS 8
 
 enum { ERR_NOT_BOOTED = 1, ERR_FILE, ERR_BOOT_FILE, ERR_PROCESS_NO, ERR_PROCESS_FILE, ERR_NOT_LOADED,
        ERR_RUNNING, ERR_INDEX, ERR_VALUE, ERR_DATA_NO, ERR_START, ERR_PAST_END, ERR_FIFO_NO, ERR_FIFO_EMPTY,
-       ERR_FIFO_FULL, ERR_COUNT, ERR_MEMORY, ERR_UNKNOWN };
+       ERR_FIFO_FULL, ERR_COUNT, ERR_MEMORY, ERR_CHANNEL, ERR_NO_ADDRESS, ERR_NOT_CONNECTED, ERR_UNKNOWN };
 static const char16_t *const texts[][2] = {
     {u"No error", u"Kein Fehler"},
     {u"The device is not booted", u"Das Gerät ist nicht gebootet"},
@@ -60,10 +63,17 @@ static const char16_t *const texts[][2] = {
     {u"The FIFO has too little room for these values", u"Der FIFO hat zu wenig Platz für diese Werte"},
     {u"Count must be 1 for a Variant", u"Count muss bei Variant 1 sein"},
     {u"Not enough memory on the device", u"Nicht genug Speicher im Gerät"},
+    {u"Channel outside 1-8", u"Kanal außerhalb von 1-8"},
+    {u"No address to connect to", u"Keine Adresse für die Verbindung"},
+    {u"Not connected", u"Nicht verbunden"},
     {u"Unknown error code", u"Unbekannter Fehlercode"},
 };
 
-static int language; /* 0 English, 1 German: the PC's setting, kept across Boot */
+/* The PC's side, kept across Boot. */
+static int language; /* 0 English, 1 German */
+static int connected;
+static FILE *debug_file;
+static long debug_room; /* bytes the debug file may still take */
 static struct {
     int booted, type;
     int loaded[PROCESSES + 1], running[PROCESSES + 1], delay[PROCESSES + 1];
@@ -72,6 +82,7 @@ static struct {
     double *data[ARRAYS + 1];
     int length[ARRAYS + 1];
     struct fifo { double v[FIFO_SIZE]; int head, count; } fifo[ARRAYS + 1];
+    int dac[CHANNELS + 1];
 } dev;
 
 /* Mono's VARIANT: one scalar after the type and three reserved shorts. */
@@ -112,12 +123,49 @@ static const char *base_name(const char *path) {
 
 static HRESULT notimpl(void) { return E_NOTIMPL; }
 
+/* The debug log: a line a call, its name and arguments. Calls that one member makes to
+ * another pass no object and are not logged. */
+#define LOG(...) do { if (o && debug_file) debug_log(__func__, __VA_ARGS__); } while (0)
+
+static void debug_log(const char *name, const char *format, ...) {
+    char line[16384];
+    va_list args;
+    int n = snprintf(line, sizeof line - 2, "%s(", name);
+    va_start(args, format);
+    n += vsnprintf(line + n, sizeof line - 2 - n, format, args);
+    va_end(args);
+    if (n > (int)sizeof line - 4) n = sizeof line - 4;
+    n += sprintf(line + n, ")\n");
+    if (n > debug_room) return;
+    fputs(line, debug_file);
+    fflush(debug_file);
+    debug_room -= n;
+}
+
+static HRESULT AlreVia_Debug_Mode_On(Obj *o, BSTR file, int32_t size, int32_t *r) {
+    char path[4096];
+    if (debug_file) fclose(debug_file);
+    debug_file = fopen(utf8(file, path, sizeof path), "w");
+    if (!debug_file) return FAIL(ERR_FILE);
+    debug_room = size;
+    *r = 0;
+    return S_OK;
+}
+
+static HRESULT AlreVia_Debug_Mode_Off(Obj *o) {
+    if (debug_file) fclose(debug_file);
+    debug_file = NULL;
+    return S_OK;
+}
+
 /* System */
 static HRESULT Boot(Obj *o, BSTR file) {
     char path[4096];
     for (int i = 1; i <= ARRAYS; i++) free(dev.data[i]);
     memset(&dev, 0, sizeof dev); /* a failed Boot leaves the device unbooted */
-    if (access(utf8(file, path, sizeof path), R_OK)) return FAIL(ERR_FILE);
+    utf8(file, path, sizeof path);
+    LOG("%s", path);
+    if (access(path, R_OK)) return FAIL(ERR_FILE);
     const char *name = base_name(path);
     while (*name && !isdigit((unsigned char)*name)) name++;
     int number = atoi(name), type = number == 9 ? 9 : number >= 10 && number <= 12 ? 1000 + number : 0;
@@ -125,14 +173,16 @@ static HRESULT Boot(Obj *o, BSTR file) {
     dev.booted = 1;
     dev.type = type;
     for (int i = 1; i <= PROCESSES; i++) dev.delay[i] = DEFAULT_DELAY;
+    for (int i = 1; i <= CHANNELS; i++) dev.dac[i] = 32768; /* zero volts */
     return S_OK;
 }
 
-static HRESULT Test_Version(Obj *o, int32_t *r) { *r = dev.booted ? 0 : 1; return S_OK; }
+static HRESULT Test_Version(Obj *o, int32_t *r) { LOG(""); *r = dev.booted ? 0 : 1; return S_OK; }
 
-static HRESULT Processor_Type(Obj *o, int32_t *r) { NEED_BOOT; *r = dev.type; return S_OK; }
+static HRESULT Processor_Type(Obj *o, int32_t *r) { LOG(""); NEED_BOOT; *r = dev.type; return S_OK; }
 
 static HRESULT Workload(Obj *o, int32_t priority, int32_t *r) {
+    LOG("%d", priority);
     NEED_BOOT;
     *r = 0;
     for (int i = 1; i <= PROCESSES; i++) *r += dev.running[i] ? 10 : 0;
@@ -146,19 +196,21 @@ static int64_t used(void) {
     return n;
 }
 
-static HRESULT Free_Mem(Obj *o, int32_t spec, int32_t *r) { NEED_BOOT; *r = MEM_SIZE - used() * VALUE_SIZE; return S_OK; }
+static HRESULT Free_Mem(Obj *o, int32_t spec, int32_t *r) { LOG("%d", spec); NEED_BOOT; *r = MEM_SIZE - used() * VALUE_SIZE; return S_OK; }
 
-static HRESULT Dll_Version(Obj *o, int32_t *r) { *r = 100; return S_OK; }
+static HRESULT Dll_Version(Obj *o, int32_t *r) { LOG(""); *r = 100; return S_OK; }
 
-static HRESULT ActiveX_Version(Obj *o, BSTR *r) { *r = bstr(u"1.00 stand-in", 13); return S_OK; }
+static HRESULT ActiveX_Version(Obj *o, BSTR *r) { LOG(""); *r = bstr(u"1.00 stand-in", 13); return S_OK; }
 
-static HRESULT Get_Dev_ID(Obj *o, int32_t *a) { *a = DEVICE_NO; return S_OK; }
+static HRESULT Get_Dev_ID(Obj *o, int32_t *a) { LOG(""); *a = DEVICE_NO; return S_OK; }
 
 /* Processes */
 static HRESULT Load_Process(Obj *o, BSTR file) {
     char path[4096];
+    utf8(file, path, sizeof path);
+    LOG("%s", path);
     NEED_BOOT;
-    if (access(utf8(file, path, sizeof path), R_OK)) return FAIL(ERR_FILE);
+    if (access(path, R_OK)) return FAIL(ERR_FILE);
     const char *dot = strrchr(base_name(path), '.');
     char last = dot && dot[1] ? toupper((unsigned char)path[strlen(path) - 1]) : 0;
     int n = last >= '1' && last <= '9' ? last - '0' : last == 'A' ? 10 : 0;
@@ -170,11 +222,12 @@ static HRESULT Load_Process(Obj *o, BSTR file) {
 
 #define NEED_PROCESS(n) NEED_BOOT; RANGE(n, 1, PROCESSES, ERR_PROCESS_NO); if (!dev.loaded[n]) return FAIL(ERR_NOT_LOADED)
 
-static HRESULT Start_Process(Obj *o, int32_t n) { NEED_PROCESS(n); dev.running[n] = 1; return S_OK; }
+static HRESULT Start_Process(Obj *o, int32_t n) { LOG("%d", n); NEED_PROCESS(n); dev.running[n] = 1; return S_OK; }
 
-static HRESULT Stop_Process(Obj *o, int32_t n) { NEED_PROCESS(n); dev.running[n] = 0; return S_OK; }
+static HRESULT Stop_Process(Obj *o, int32_t n) { LOG("%d", n); NEED_PROCESS(n); dev.running[n] = 0; return S_OK; }
 
 static HRESULT Clear_Process(Obj *o, int32_t n) {
+    LOG("%d", n);
     NEED_PROCESS(n);
     if (dev.running[n]) return FAIL(ERR_RUNNING);
     dev.loaded[n] = 0;
@@ -182,15 +235,17 @@ static HRESULT Clear_Process(Obj *o, int32_t n) {
 }
 
 static HRESULT Process_Status(Obj *o, int32_t n, int32_t *r) {
+    LOG("%d", n);
     NEED_BOOT;
     RANGE(n, 1, PROCESSES, ERR_PROCESS_NO);
     *r = dev.running[n];
     return S_OK;
 }
 
-static HRESULT Activate_PC(Obj *o, int32_t n, int32_t *r) { return Process_Status(o, n, r); }
+static HRESULT Activate_PC(Obj *o, int32_t n, int32_t *r) { LOG("%d", n); return Process_Status(NULL, n, r); }
 
 static HRESULT Set_Processdelay(Obj *o, int32_t n, int32_t delay) {
+    LOG("%d, %d", n, delay);
     NEED_BOOT;
     RANGE(n, 1, PROCESSES, ERR_PROCESS_NO);
     dev.delay[n] = delay;
@@ -198,54 +253,58 @@ static HRESULT Set_Processdelay(Obj *o, int32_t n, int32_t delay) {
 }
 
 static HRESULT Get_Processdelay(Obj *o, int32_t n, int32_t *r) {
+    LOG("%d", n);
     NEED_BOOT;
     RANGE(n, 1, PROCESSES, ERR_PROCESS_NO);
     *r = dev.delay[n];
     return S_OK;
 }
 
-static HRESULT Set_Globaldelay(Obj *o, int32_t n, int32_t delay) { return Set_Processdelay(o, n, delay); }
+static HRESULT Set_Globaldelay(Obj *o, int32_t n, int32_t delay) { LOG("%d, %d", n, delay); return Set_Processdelay(NULL, n, delay); }
 
-static HRESULT Get_Globaldelay(Obj *o, int32_t n, int32_t *r) { return Get_Processdelay(o, n, r); }
+static HRESULT Get_Globaldelay(Obj *o, int32_t n, int32_t *r) { LOG("%d", n); return Get_Processdelay(NULL, n, r); }
 
 /* Global parameters */
 #define NEED_PARS(start, count) NEED_BOOT; if ((start) < 1 || (count) < 0 || (start) + (count) - 1 > PARS) return FAIL(ERR_INDEX)
 
-static HRESULT Get_Par(Obj *o, int32_t i, int32_t *r) { NEED_PARS(i, 1); *r = dev.par[i]; return S_OK; }
+static HRESULT Get_Par(Obj *o, int32_t i, int32_t *r) { LOG("%d", i); NEED_PARS(i, 1); *r = dev.par[i]; return S_OK; }
 
-static HRESULT Set_Par(Obj *o, int32_t i, int32_t v) { NEED_PARS(i, 1); dev.par[i] = v; return S_OK; }
+static HRESULT Set_Par(Obj *o, int32_t i, int32_t v) { LOG("%d, %d", i, v); NEED_PARS(i, 1); dev.par[i] = v; return S_OK; }
 
-static HRESULT Get_FPar(Obj *o, int32_t i, float *r) { NEED_PARS(i, 1); *r = dev.fpar[i]; return S_OK; }
+static HRESULT Get_FPar(Obj *o, int32_t i, float *r) { LOG("%d", i); NEED_PARS(i, 1); *r = dev.fpar[i]; return S_OK; }
 
-static HRESULT Set_FPar(Obj *o, int32_t i, float v) { NEED_PARS(i, 1); dev.fpar[i] = v; return S_OK; }
+static HRESULT Set_FPar(Obj *o, int32_t i, float v) { LOG("%d, %g", i, v); NEED_PARS(i, 1); dev.fpar[i] = v; return S_OK; }
 
-static HRESULT get_FPar_(Obj *o, int32_t i, float *r) { return Get_FPar(o, i, r); }
+static HRESULT get_FPar_(Obj *o, int32_t i, float *r) { LOG("%d", i); return Get_FPar(NULL, i, r); }
 
-static HRESULT put_FPar_(Obj *o, int32_t i, float v) { return Set_FPar(o, i, v); }
+static HRESULT put_FPar_(Obj *o, int32_t i, float v) { LOG("%d, %g", i, v); return Set_FPar(NULL, i, v); }
 
 static HRESULT Get_Par_Block(Obj *o, int32_t *a, int32_t start, int32_t count) {
+    LOG("%d, %d", start, count);
     NEED_PARS(start, count);
     memcpy(a, dev.par + start, count * sizeof *a);
     return S_OK;
 }
 
 static HRESULT Get_FPar_Block(Obj *o, float *a, int32_t start, int32_t count) {
+    LOG("%d, %d", start, count);
     NEED_PARS(start, count);
     memcpy(a, dev.fpar + start, count * sizeof *a);
     return S_OK;
 }
 
 static HRESULT Get_FPar_Block_Double(Obj *o, double *a, int32_t start, int32_t count) {
+    LOG("%d, %d", start, count);
     NEED_PARS(start, count);
     for (int i = 0; i < count; i++) a[i] = dev.fpar[start + i];
     return S_OK;
 }
 
-static HRESULT Get_Par_All(Obj *o, int32_t *a) { return Get_Par_Block(o, a, 1, PARS); }
+static HRESULT Get_Par_All(Obj *o, int32_t *a) { LOG(""); return Get_Par_Block(NULL, a, 1, PARS); }
 
-static HRESULT Get_FPar_All(Obj *o, float *a) { return Get_FPar_Block(o, a, 1, PARS); }
+static HRESULT Get_FPar_All(Obj *o, float *a) { LOG(""); return Get_FPar_Block(NULL, a, 1, PARS); }
 
-static HRESULT Get_FPar_All_Double(Obj *o, double *a) { return Get_FPar_Block_Double(o, a, 1, PARS); }
+static HRESULT Get_FPar_All_Double(Obj *o, double *a) { LOG(""); return Get_FPar_Block_Double(NULL, a, 1, PARS); }
 
 /* Data arrays: DATA no holds length values, indexes from 1. */
 static HRESULT data_read(int no, int start, int count, double **values) {
@@ -275,6 +334,7 @@ static HRESULT data_write(int no, int start, int count, double **values) {
 
 #define GET_DATA(name, T, convert) \
     static HRESULT name(Obj *o, int32_t no, T *a, int32_t start, int32_t count) { \
+        LOG("%d, %d, %d", no, start, count); \
         double *v; \
         HRESULT hr = data_read(no, start, count, &v); \
         for (int i = 0; !hr && i < count; i++) a[i] = convert(v[i]); \
@@ -282,6 +342,7 @@ static HRESULT data_write(int no, int start, int count, double **values) {
     }
 #define SET_DATA(name, T) \
     static HRESULT name(Obj *o, int32_t no, const T *a, int32_t start, int32_t count) { \
+        LOG("%d, %d, %d", no, start, count); \
         double *v; \
         HRESULT hr = data_write(no, start, count, &v); \
         for (int i = 0; !hr && i < count; i++) v[i] = a[i]; \
@@ -303,6 +364,7 @@ SET_DATA(SetData_Float, float)
 SET_DATA(SetData_Double, double)
 
 static HRESULT Data_Length(Obj *o, int32_t no, int32_t *r) {
+    LOG("%d", no);
     NEED_BOOT;
     RANGE(no, 1, ARRAYS, ERR_DATA_NO);
     *r = dev.length[no];
@@ -312,10 +374,12 @@ static HRESULT Data_Length(Obj *o, int32_t no, int32_t *r) {
 static HRESULT Data2File(Obj *o, BSTR file, int32_t no, int32_t start, int32_t count, int32_t mode) {
     char path[4096], text[32];
     double *v;
+    utf8(file, path, sizeof path);
+    LOG("%s, %d, %d, %d, %d", path, no, start, count, mode);
     HRESULT hr = data_read(no, start, count, &v);
     if (hr) return hr;
     RANGE(mode, 0, 1, ERR_VALUE);
-    FILE *f = fopen(utf8(file, path, sizeof path), mode ? "a" : "w");
+    FILE *f = fopen(path, mode ? "a" : "w");
     if (!f) return FAIL(ERR_FILE);
     for (int i = 0; i < count; i++) {
         snprintf(text, sizeof text, "%.15g", v[i]);
@@ -343,6 +407,7 @@ static void to_variant(VARIANT *var, double d) {
 }
 
 static HRESULT SetData_Variant(Obj *o, int32_t no, VARIANT *var, int32_t start, int32_t count) {
+    LOG("%d, %d, %d", no, start, count);
     double d, *v;
     if (count != 1) return FAIL(ERR_COUNT);
     HRESULT hr = from_variant(var, &d);
@@ -352,6 +417,7 @@ static HRESULT SetData_Variant(Obj *o, int32_t no, VARIANT *var, int32_t start, 
 }
 
 static HRESULT GetData_Variant(Obj *o, int32_t no, VARIANT *var, int32_t start, int32_t count) {
+    LOG("%d, %d, %d", no, start, count);
     double *v;
     if (count != 1) return FAIL(ERR_COUNT);
     HRESULT hr = data_read(no, start, 1, &v);
@@ -361,6 +427,7 @@ static HRESULT GetData_Variant(Obj *o, int32_t no, VARIANT *var, int32_t start, 
 
 /* Strings: the characters in DATA no from index 1, ended by a 0. */
 static HRESULT String_Length(Obj *o, int32_t no, int32_t *r) {
+    LOG("%d", no);
     NEED_BOOT;
     RANGE(no, 1, ARRAYS, ERR_DATA_NO);
     for (*r = 0; *r < dev.length[no] && dev.data[no][*r]; ++*r) {}
@@ -368,8 +435,10 @@ static HRESULT String_Length(Obj *o, int32_t no, int32_t *r) {
 }
 
 static HRESULT SetData_String(Obj *o, int32_t no, BSTR s) {
+    char text[4096];
     int n = bstr_len(s);
     double *v;
+    LOG("%d, %s", no, utf8(s, text, sizeof text));
     HRESULT hr = data_write(no, 1, n + 1, &v);
     if (hr) return hr;
     for (int i = 0; i < n; i++) v[i] = s[i];
@@ -378,7 +447,8 @@ static HRESULT SetData_String(Obj *o, int32_t no, BSTR s) {
 }
 
 static HRESULT GetData_String(Obj *o, int32_t no, BSTR *s, int32_t max, int32_t *r) {
-    HRESULT hr = String_Length(o, no, r);
+    LOG("%d, %d", no, max);
+    HRESULT hr = String_Length(NULL, no, r);
     if (hr) return hr;
     if (*r > max) *r = max > 0 ? max : 0;
     char16_t *text = malloc(2 * *r + 2);
@@ -410,6 +480,7 @@ static void push(struct fifo *f, double d) { f->v[(f->head + f->count++) % FIFO_
 
 #define GET_FIFO(name, T, convert) \
     static HRESULT name(Obj *o, int32_t no, T *a, int32_t count) { \
+        LOG("%d, %d", no, count); \
         struct fifo *f; \
         HRESULT hr = fifo_of(no, count, 0, &f); \
         for (int i = 0; !hr && i < count; i++) a[i] = convert(pop(f)); \
@@ -417,6 +488,7 @@ static void push(struct fifo *f, double d) { f->v[(f->head + f->count++) % FIFO_
     }
 #define SET_FIFO(name, T) \
     static HRESULT name(Obj *o, int32_t no, const T *a, int32_t count) { \
+        LOG("%d, %d", no, count); \
         struct fifo *f; \
         HRESULT hr = fifo_of(no, 0, count, &f); \
         for (int i = 0; !hr && i < count; i++) push(f, a[i]); \
@@ -433,6 +505,7 @@ SET_FIFO(SetFifo_Float, float)
 SET_FIFO(SetFifo_Double, double)
 
 static HRESULT Fifo_Full(Obj *o, int32_t no, int32_t *r) {
+    LOG("%d", no);
     struct fifo *f;
     HRESULT hr = fifo_of(no, 0, 0, &f);
     if (!hr) *r = f->count;
@@ -440,6 +513,7 @@ static HRESULT Fifo_Full(Obj *o, int32_t no, int32_t *r) {
 }
 
 static HRESULT Fifo_Empty(Obj *o, int32_t no, int32_t *r) {
+    LOG("%d", no);
     struct fifo *f;
     HRESULT hr = fifo_of(no, 0, 0, &f);
     if (!hr) *r = FIFO_SIZE - f->count;
@@ -447,6 +521,7 @@ static HRESULT Fifo_Empty(Obj *o, int32_t no, int32_t *r) {
 }
 
 static HRESULT Fifo_Clear(Obj *o, int32_t no) {
+    LOG("%d", no);
     struct fifo *f;
     HRESULT hr = fifo_of(no, 0, 0, &f);
     if (!hr) f->head = f->count = 0;
@@ -454,6 +529,7 @@ static HRESULT Fifo_Clear(Obj *o, int32_t no) {
 }
 
 static HRESULT SetFifo_Variant(Obj *o, int32_t no, VARIANT *var, int32_t count) {
+    LOG("%d, %d", no, count);
     struct fifo *f;
     double d;
     if (count != 1) return FAIL(ERR_COUNT);
@@ -464,6 +540,7 @@ static HRESULT SetFifo_Variant(Obj *o, int32_t no, VARIANT *var, int32_t count) 
 }
 
 static HRESULT GetFifo_Variant(Obj *o, int32_t no, VARIANT *var, int32_t count) {
+    LOG("%d, %d", no, count);
     struct fifo *f;
     if (count != 1) return FAIL(ERR_COUNT);
     HRESULT hr = fifo_of(no, 1, 0, &f);
@@ -471,10 +548,62 @@ static HRESULT GetFifo_Variant(Obj *o, int32_t no, VARIANT *var, int32_t count) 
     return hr;
 }
 
+/* Analog channels: each output is wired back to the input of the same number. */
+static HRESULT ADC(Obj *o, int32_t channel, int32_t *r) {
+    LOG("%d", channel);
+    NEED_BOOT;
+    RANGE(channel, 1, CHANNELS, ERR_CHANNEL);
+    *r = dev.dac[channel];
+    return S_OK;
+}
+
+static HRESULT DAC(Obj *o, int32_t channel, int32_t value) {
+    LOG("%d, %d", channel, value);
+    NEED_BOOT;
+    RANGE(channel, 1, CHANNELS, ERR_CHANNEL);
+    RANGE(value, 0, 65535, ERR_VALUE);
+    dev.dac[channel] = value;
+    return S_OK;
+}
+
+/* The remote connection is only recorded: nothing leaves this machine. */
+static HRESULT Net_Connect(Obj *o, BSTR protocol, BSTR address, BSTR endpoint, BSTR password) {
+    char p[256], a[256], e[256];
+    LOG("%s, %s, %s", utf8(protocol, p, sizeof p), utf8(address, a, sizeof a), utf8(endpoint, e, sizeof e));
+    if (!bstr_len(address)) return FAIL(ERR_NO_ADDRESS);
+    connected = 1;
+    return S_OK;
+}
+
+static HRESULT Net_Disconnect(Obj *o) {
+    LOG("");
+    if (!connected) return FAIL(ERR_NOT_CONNECTED);
+    connected = 0;
+    return S_OK;
+}
+
+/* The known devices: the one simulated device. Count_Devices is the room in Devices on the
+ * way in and the numbers written on the way out; the result is how many devices there are. */
+static HRESULT Get_Known_DeviceNo(Obj *o, int16_t *devices, int32_t *count, int16_t *r) {
+    LOG("%d", *count);
+    if (*count >= 1) devices[0] = DEVICE_NO;
+    *count = *count >= 1;
+    *r = 1;
+    return S_OK;
+}
+
+static HRESULT Get_Known_USB_SerialNo(Obj *o, int32_t *serial, int32_t *r) {
+    LOG("");
+    serial[0] = SERIAL_NO;
+    *r = 1;
+    return S_OK;
+}
+
 /* Error texts */
-static HRESULT Set_Language(Obj *o, int32_t l) { RANGE(l, 0, 1, ERR_VALUE); language = l; return S_OK; }
+static HRESULT Set_Language(Obj *o, int32_t l) { LOG("%d", l); RANGE(l, 0, 1, ERR_VALUE); language = l; return S_OK; }
 
 static HRESULT Get_Last_Error_Text(Obj *o, int32_t code, BSTR *r) {
+    LOG("%d", code);
     const char16_t *text = texts[code >= 0 && code < ERR_UNKNOWN ? code : ERR_UNKNOWN][language];
     int n = 0;
     while (text[n]) n++;
@@ -501,14 +630,15 @@ static uint32_t Release(Obj *o) {
     return refs;
 }
 
-/* ICADwin's vtable in the order src/IxraTra.cs declares it; NI: not implemented. */
+/* ICADwin's vtable in the order src/IxraTra.cs declares it. NI, not implemented: IDispatch, which
+ * Mono never calls, and the *_SA members, which Mono cannot call. */
 #define NI notimpl
 static void *vtbl[] = {
     QueryInterface, AddRef, Release, NI, NI, NI, NI, /* IUnknown, IDispatch */
     NI, NI, NI, NI, NI, NI, /* GetData_Long_SA .. GetFifo_Float_SA */
     Fifo_Full, NI, NI, /* SetFifo_Long_SA, SetFifo_Float_SA */
-    Boot, Load_Process, Start_Process, Stop_Process, NI /* Net_Connect */, NI /* Net_Disconnect */,
-    Test_Version, Processor_Type, Workload, Free_Mem, NI /* ADC */, NI /* DAC */,
+    Boot, Load_Process, Start_Process, Stop_Process, Net_Connect, Net_Disconnect,
+    Test_Version, Processor_Type, Workload, Free_Mem, ADC, DAC,
     Data_Length, Fifo_Empty, Fifo_Clear,
     NI, NI, NI, NI, /* Get_FPar_Block_SA, Get_Par_Block_SA, Get_FPar_All_SA, Get_Par_All_SA */
     Clear_Process, Dll_Version, ActiveX_Version, Activate_PC, Process_Status,
@@ -522,8 +652,8 @@ static void *vtbl[] = {
     Set_Globaldelay, Get_Globaldelay, Set_Language, Get_Last_Error_Text,
     GetData_Packed_Short, GetData_Packed_Long, GetData_Packed_Float, GetData_Packed_Double,
     NI, NI, NI, NI, /* GetData_Packed_Double_SA .. GetData_Packed_Float_SA */
-    NI /* Get_Known_DeviceNo */, NI /* Get_Known_USB_SerialNo */, NI, NI, /* their _SA forms */
-    NI /* AlreVia_Debug_Mode_On */, NI /* AlreVia_Debug_Mode_Off */,
+    Get_Known_DeviceNo, Get_Known_USB_SerialNo, NI, NI, /* their _SA forms */
+    AlreVia_Debug_Mode_On, AlreVia_Debug_Mode_Off,
     SetData_Variant, GetFifo_Variant, SetFifo_Variant,
     GetFifo_Packed_Short, GetFifo_Packed_Long, NI, NI, /* their _SA forms */
     get_FPar_, put_FPar_, Get_Dev_ID, Set_Processdelay, Get_Processdelay,

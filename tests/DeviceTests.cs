@@ -286,4 +286,73 @@ public class DeviceTests : IDisposable
         Assert.Equal("Count must be 1 for a Variant", ErrorOf(() => adwin.SetFifo_Variant(1, ref value, 0)));
         Assert.Equal("Count must be 1 for a Variant", ErrorOf(() => adwin.GetFifo_Variant(1, ref value, 2)));
     }
+
+    [Fact]
+    public void AnalogChannels()
+    {
+        Assert.Equal(32768, adwin.ADC(1));
+        adwin.DAC(1, 40000);
+        adwin.DAC(8, 0);
+        Assert.Equal(40000, adwin.ADC(1));
+        Assert.Equal(0, adwin.ADC(8));
+        Assert.Equal(32768, adwin.ADC(2));
+        adwin.Boot(FileIn("ADwin11.btl"));
+        Assert.Equal(32768, adwin.ADC(1));
+    }
+
+    [Fact]
+    public void RemoteConnection()
+    {
+        adwin.Net_Connect("ncacn_ip_tcp", "localhost", "", "");
+        adwin.Net_Disconnect();
+        Assert.Equal("Not connected", ErrorOf(() => adwin.Net_Disconnect()));
+    }
+
+    [Fact]
+    public void KnownDevices()
+    {
+        var devices = new short[4];
+        int room = devices.Length;
+        Assert.Equal(1, adwin.Get_Known_DeviceNo(ref devices[0], ref room));
+        Assert.Equal(1, room);
+        adwin.Get_Dev_ID(out int id);
+        Assert.Equal(id, devices[0]);
+        var serials = new int[1];
+        Assert.Equal(1, adwin.Get_Known_USB_SerialNo(ref serials[0]));
+        Assert.True(serials[0] > 0);
+        room = 0;
+        Assert.Equal(1, adwin.Get_Known_DeviceNo(ref devices[0], ref room));
+        Assert.Equal(0, room);
+    }
+
+    [Fact]
+    public void DebugLog()
+    {
+        string log = FileIn("debug.log");
+        adwin.AlreVia_Debug_Mode_On(log, 1000);
+        adwin.Set_Par(1, 5);
+        adwin.Get_Par(1);
+        adwin.Boot(FileIn("ADwin11.btl"));
+        adwin.AlreVia_Debug_Mode_Off();
+        adwin.Set_Par(2, 1);
+        Assert.Equal(new[] { "Set_Par(1, 5)", "Get_Par(1)", "Boot(" + FileIn("ADwin11.btl") + ")" }, File.ReadAllLines(log));
+
+        adwin.AlreVia_Debug_Mode_On(log, 20);
+        adwin.Set_Par(1, 5);
+        adwin.Get_Par(1);
+        adwin.AlreVia_Debug_Mode_Off();
+        Assert.Equal(new[] { "Set_Par(1, 5)" }, File.ReadAllLines(log));
+    }
+
+    [Fact]
+    public void AnalogConnectionAndDebugLogErrors()
+    {
+        Assert.Equal("Channel outside 1-8", ErrorOf(() => adwin.ADC(0)));
+        Assert.Equal("Channel outside 1-8", ErrorOf(() => adwin.DAC(9, 0)));
+        Assert.Equal("Value out of range", ErrorOf(() => adwin.DAC(1, -1)));
+        Assert.Equal("Value out of range", ErrorOf(() => adwin.DAC(1, 65536)));
+        Assert.Equal(32768, adwin.ADC(1));
+        Assert.Equal("No address to connect to", ErrorOf(() => adwin.Net_Connect("ncacn_ip_tcp", "", "", "")));
+        Assert.Equal("File not found or cannot be opened", ErrorOf(() => adwin.AlreVia_Debug_Mode_On(FileIn("no/debug.log"), 1000)));
+    }
 }
