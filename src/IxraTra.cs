@@ -4,7 +4,7 @@ namespace IxraTra {
     
     [System.Runtime.InteropServices.GuidAttribute("4BC55810-8145-11D3-A20B-0090271DD4E5")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICADwin {
         
         [System.Runtime.InteropServices.DispIdAttribute(6)]
@@ -47,11 +47,11 @@ namespace IxraTra {
         void Stop_Process([System.Runtime.InteropServices.InAttribute()] int ProcessNo);
 
         [System.Runtime.InteropServices.DispIdAttribute(20)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void Net_Connect([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Protocol, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Address, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Endpoint, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Password);
 
         [System.Runtime.InteropServices.DispIdAttribute(21)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void Net_Disconnect();
 
         [System.Runtime.InteropServices.DispIdAttribute(22)]
@@ -67,11 +67,11 @@ namespace IxraTra {
         int Free_Mem([System.Runtime.InteropServices.InAttribute()] int Mem_Spec);
 
         [System.Runtime.InteropServices.DispIdAttribute(26)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         int ADC([System.Runtime.InteropServices.InAttribute()] int Channel);
 
         [System.Runtime.InteropServices.DispIdAttribute(27)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void DAC([System.Runtime.InteropServices.InAttribute()] int Channel, [System.Runtime.InteropServices.InAttribute()] int Value);
 
         [System.Runtime.InteropServices.DispIdAttribute(29)]
@@ -99,7 +99,7 @@ namespace IxraTra {
         void Clear_Process([System.Runtime.InteropServices.InAttribute()] int ProcessNo);
 
         [System.Runtime.InteropServices.DispIdAttribute(37)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         int Dll_Version();
 
         [System.Runtime.InteropServices.DispIdAttribute(38)]
@@ -107,7 +107,7 @@ namespace IxraTra {
         string ActiveX_Version();
 
         [System.Runtime.InteropServices.DispIdAttribute(39)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         int Activate_PC([System.Runtime.InteropServices.InAttribute()] int ProcessNo);
 
         [System.Runtime.InteropServices.DispIdAttribute(40)]
@@ -226,35 +226,35 @@ namespace IxraTra {
         string Get_Last_Error_Text([System.Runtime.InteropServices.InAttribute()] int Last_Error);
 
         [System.Runtime.InteropServices.DispIdAttribute(81)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void GetData_Packed_Short([System.Runtime.InteropServices.InAttribute()] int DataNo, out short Data, [System.Runtime.InteropServices.InAttribute()] int Startindex, [System.Runtime.InteropServices.InAttribute()] int Count);
 
         [System.Runtime.InteropServices.DispIdAttribute(82)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void GetData_Packed_Long([System.Runtime.InteropServices.InAttribute()] int DataNo, out int Data, [System.Runtime.InteropServices.InAttribute()] int Startindex, [System.Runtime.InteropServices.InAttribute()] int Count);
 
         [System.Runtime.InteropServices.DispIdAttribute(83)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void GetData_Packed_Float([System.Runtime.InteropServices.InAttribute()] int DataNo, out float Data, [System.Runtime.InteropServices.InAttribute()] int Startindex, [System.Runtime.InteropServices.InAttribute()] int Count);
 
         [System.Runtime.InteropServices.DispIdAttribute(84)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void GetData_Packed_Double([System.Runtime.InteropServices.InAttribute()] int DataNo, out double Data, [System.Runtime.InteropServices.InAttribute()] int Startindex, [System.Runtime.InteropServices.InAttribute()] int Count);
 
         [System.Runtime.InteropServices.DispIdAttribute(85)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void GetData_Packed_Double_SA([System.Runtime.InteropServices.InAttribute()] int DataNo, ref System.Array Data, [System.Runtime.InteropServices.InAttribute()] int Startindex, [System.Runtime.InteropServices.InAttribute()] int Count);
 
         [System.Runtime.InteropServices.DispIdAttribute(86)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void GetData_Packed_Short_SA([System.Runtime.InteropServices.InAttribute()] int DataNo, ref System.Array Data, [System.Runtime.InteropServices.InAttribute()] int Startindex, [System.Runtime.InteropServices.InAttribute()] int Count);
 
         [System.Runtime.InteropServices.DispIdAttribute(87)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void GetData_Packed_Long_SA([System.Runtime.InteropServices.InAttribute()] int DataNo, ref System.Array Data, [System.Runtime.InteropServices.InAttribute()] int Startindex, [System.Runtime.InteropServices.InAttribute()] int Count);
 
         [System.Runtime.InteropServices.DispIdAttribute(88)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void GetData_Packed_Float_SA([System.Runtime.InteropServices.InAttribute()] int DataNo, ref System.Array Data, [System.Runtime.InteropServices.InAttribute()] int Startindex, [System.Runtime.InteropServices.InAttribute()] int Count);
 
         [System.Runtime.InteropServices.DispIdAttribute(89)]
@@ -285,19 +285,19 @@ namespace IxraTra {
         void SetFifo_Variant([System.Runtime.InteropServices.InAttribute()] int FifoNo, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Data, [System.Runtime.InteropServices.InAttribute()] int Count);
 
         [System.Runtime.InteropServices.DispIdAttribute(100)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void GetFifo_Packed_Short([System.Runtime.InteropServices.InAttribute()] int FifoNo, out short Data, [System.Runtime.InteropServices.InAttribute()] int Count);
 
         [System.Runtime.InteropServices.DispIdAttribute(101)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void GetFifo_Packed_Long([System.Runtime.InteropServices.InAttribute()] int FifoNo, out int Data, [System.Runtime.InteropServices.InAttribute()] int Count);
 
         [System.Runtime.InteropServices.DispIdAttribute(102)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void GetFifo_Packed_Short_SA([System.Runtime.InteropServices.InAttribute()] int FifoNo, [System.Runtime.InteropServices.InAttribute()] ref System.Array Data, [System.Runtime.InteropServices.InAttribute()] int Count);
 
         [System.Runtime.InteropServices.DispIdAttribute(103)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void GetFifo_Packed_Long_SA([System.Runtime.InteropServices.InAttribute()] int FifoNo, ref System.Array Data, [System.Runtime.InteropServices.InAttribute()] int Count);
 
         [System.Runtime.InteropServices.DispIdAttribute(105)]
@@ -319,7 +319,7 @@ namespace IxraTra {
         int Get_Processdelay([System.Runtime.InteropServices.InAttribute()] int ProcessNo);
 
         [System.Runtime.InteropServices.DispIdAttribute(110)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void GetData_UPacked_Long([System.Runtime.InteropServices.InAttribute()] int DataNo, out int Data, [System.Runtime.InteropServices.InAttribute()] int Startindex, [System.Runtime.InteropServices.InAttribute()] int Count);
     }
 }

@@ -8,8 +8,8 @@ namespace IxraTra {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("EFA1D451-8143-11D3-A20B-0090271DD4E5")]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("IxraTra._ICADwinEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AlreViaClass : ICADwin, AlreVia, _ICADwinEvents_Event {
         /// <summary>
         /// Incapsulazione del metodo GetData_Long_SA della classe COM.
@@ -106,7 +106,7 @@ namespace IxraTra {
         /// Incapsulazione del metodo Net_Connect della classe COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(20)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void Net_Connect([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Protocol, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Address, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Endpoint, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Password);
         
@@ -114,7 +114,7 @@ namespace IxraTra {
         /// Incapsulazione del metodo Net_Disconnect della classe COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(21)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void Net_Disconnect();
         
@@ -150,7 +150,7 @@ namespace IxraTra {
         /// Incapsulazione del metodo ADC della classe COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(26)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern int ADC([System.Runtime.InteropServices.InAttribute()] int Channel);
         
@@ -158,7 +158,7 @@ namespace IxraTra {
         /// Incapsulazione del metodo DAC della classe COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(27)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void DAC([System.Runtime.InteropServices.InAttribute()] int Channel, [System.Runtime.InteropServices.InAttribute()] int Value);
         
@@ -222,7 +222,7 @@ namespace IxraTra {
         /// Incapsulazione del metodo Dll_Version della classe COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(37)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern int Dll_Version();
         
@@ -238,7 +238,7 @@ namespace IxraTra {
         /// Incapsulazione del metodo Activate_PC della classe COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(39)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern int Activate_PC([System.Runtime.InteropServices.InAttribute()] int ProcessNo);
         
@@ -513,7 +513,7 @@ namespace IxraTra {
         /// Incapsulazione del metodo GetData_Packed_Short della classe COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(81)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void GetData_Packed_Short([System.Runtime.InteropServices.InAttribute()] int DataNo, [System.Runtime.InteropServices.OutAttribute()] out short Data, [System.Runtime.InteropServices.InAttribute()] int Startindex, [System.Runtime.InteropServices.InAttribute()] int Count);
         
@@ -521,7 +521,7 @@ namespace IxraTra {
         /// Incapsulazione del metodo GetData_Packed_Long della classe COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(82)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void GetData_Packed_Long([System.Runtime.InteropServices.InAttribute()] int DataNo, [System.Runtime.InteropServices.OutAttribute()] out int Data, [System.Runtime.InteropServices.InAttribute()] int Startindex, [System.Runtime.InteropServices.InAttribute()] int Count);
         
@@ -529,7 +529,7 @@ namespace IxraTra {
         /// Incapsulazione del metodo GetData_Packed_Float della classe COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(83)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void GetData_Packed_Float([System.Runtime.InteropServices.InAttribute()] int DataNo, [System.Runtime.InteropServices.OutAttribute()] out float Data, [System.Runtime.InteropServices.InAttribute()] int Startindex, [System.Runtime.InteropServices.InAttribute()] int Count);
         
@@ -537,7 +537,7 @@ namespace IxraTra {
         /// Incapsulazione del metodo GetData_Packed_Double della classe COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(84)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void GetData_Packed_Double([System.Runtime.InteropServices.InAttribute()] int DataNo, [System.Runtime.InteropServices.OutAttribute()] out double Data, [System.Runtime.InteropServices.InAttribute()] int Startindex, [System.Runtime.InteropServices.InAttribute()] int Count);
         
@@ -545,7 +545,7 @@ namespace IxraTra {
         /// Incapsulazione del metodo GetData_Packed_Double_SA della classe COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(85)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void GetData_Packed_Double_SA([System.Runtime.InteropServices.InAttribute()] int DataNo, ref System.Array Data, [System.Runtime.InteropServices.InAttribute()] int Startindex, [System.Runtime.InteropServices.InAttribute()] int Count);
         
@@ -553,7 +553,7 @@ namespace IxraTra {
         /// Incapsulazione del metodo GetData_Packed_Short_SA della classe COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(86)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void GetData_Packed_Short_SA([System.Runtime.InteropServices.InAttribute()] int DataNo, ref System.Array Data, [System.Runtime.InteropServices.InAttribute()] int Startindex, [System.Runtime.InteropServices.InAttribute()] int Count);
         
@@ -561,7 +561,7 @@ namespace IxraTra {
         /// Incapsulazione del metodo GetData_Packed_Long_SA della classe COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(87)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void GetData_Packed_Long_SA([System.Runtime.InteropServices.InAttribute()] int DataNo, ref System.Array Data, [System.Runtime.InteropServices.InAttribute()] int Startindex, [System.Runtime.InteropServices.InAttribute()] int Count);
         
@@ -569,7 +569,7 @@ namespace IxraTra {
         /// Incapsulazione del metodo GetData_Packed_Float_SA della classe COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(88)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void GetData_Packed_Float_SA([System.Runtime.InteropServices.InAttribute()] int DataNo, ref System.Array Data, [System.Runtime.InteropServices.InAttribute()] int Startindex, [System.Runtime.InteropServices.InAttribute()] int Count);
         
@@ -640,7 +640,7 @@ namespace IxraTra {
         /// Incapsulazione del metodo GetFifo_Packed_Short della classe COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(100)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void GetFifo_Packed_Short([System.Runtime.InteropServices.InAttribute()] int FifoNo, [System.Runtime.InteropServices.OutAttribute()] out short Data, [System.Runtime.InteropServices.InAttribute()] int Count);
         
@@ -648,7 +648,7 @@ namespace IxraTra {
         /// Incapsulazione del metodo GetFifo_Packed_Long della classe COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(101)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void GetFifo_Packed_Long([System.Runtime.InteropServices.InAttribute()] int FifoNo, [System.Runtime.InteropServices.OutAttribute()] out int Data, [System.Runtime.InteropServices.InAttribute()] int Count);
         
@@ -656,7 +656,7 @@ namespace IxraTra {
         /// Incapsulazione del metodo GetFifo_Packed_Short_SA della classe COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(102)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void GetFifo_Packed_Short_SA([System.Runtime.InteropServices.InAttribute()] int FifoNo, [System.Runtime.InteropServices.InAttribute()] ref System.Array Data, [System.Runtime.InteropServices.InAttribute()] int Count);
         
@@ -664,7 +664,7 @@ namespace IxraTra {
         /// Incapsulazione del metodo GetFifo_Packed_Long_SA della classe COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(103)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void GetFifo_Packed_Long_SA([System.Runtime.InteropServices.InAttribute()] int FifoNo, ref System.Array Data, [System.Runtime.InteropServices.InAttribute()] int Count);
         
@@ -707,7 +707,7 @@ namespace IxraTra {
         /// Incapsulazione del metodo GetData_UPacked_Long della classe COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(110)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void GetData_UPacked_Long([System.Runtime.InteropServices.InAttribute()] int DataNo, [System.Runtime.InteropServices.OutAttribute()] out int Data, [System.Runtime.InteropServices.InAttribute()] int Startindex, [System.Runtime.InteropServices.InAttribute()] int Count);
         
